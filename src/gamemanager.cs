@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class gamemanager : MonoBehaviour {
+
+	public float timer;
+}
