@@ -69,6 +69,7 @@ public class nextlevel : MonoBehaviour
 			}
 		   levelcomp.gameObject.SetActive(true);
 		}
+		else return;
 
 	  
 		// Freezes time-scaled play behind the panel.

@@ -60,6 +60,7 @@ public class Tests
 		trigger.SendMessage("Start", null);
 		trigger.SendMessage("OnTriggerEnter", collider);
 		Assert.Equal(0, gm.timer);
+		Assert.Equal(1, Time.timeScale);
 		Assert.False(level.levelcomp.activeSelf);
 		Assert.Equal(0, Unlocks());
 	}
